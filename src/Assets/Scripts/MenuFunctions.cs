@@ -1,7 +1,7 @@
 using UnityEngine;
 using UnityEngine.UI;
 
-public class MenuFuncions : MonoBehaviour {
+public class MenuFunctions : MonoBehaviour {
 
  
 
@@ -95,6 +95,7 @@ public class MenuFuncions : MonoBehaviour {
     }
     public void NoButtonClick()
     {
+        sowQuit = false;
         quitDialog.SetActive(false);
         menuButtons.SetActive(true);
     }
