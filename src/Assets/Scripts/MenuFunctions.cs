@@ -10,7 +10,7 @@ public class MenuFunctions : MonoBehaviour {
     public GameObject quitDialog;
 
     public GameObject menuButtons;
-    bool sowQuit;
+    bool showQuit;
 
     public Sprite SoundOff;
 
@@ -35,8 +35,8 @@ public class MenuFunctions : MonoBehaviour {
 
 	void Update () {
         if (Input.GetKeyDown(KeyCode.Escape)) {
-            sowQuit = !sowQuit;
-            if (sowQuit) {
+            showQuit = !showQuit;
+            if (showQuit) {
                 AdsManager.Instance.ShowStartApp();
                 quitDialog.SetActive(true);
                 menuButtons.SetActive(false);
@@ -95,7 +95,7 @@ public class MenuFunctions : MonoBehaviour {
     }
     public void NoButtonClick()
     {
-        sowQuit = false;
+        showQuit = false;
         quitDialog.SetActive(false);
         menuButtons.SetActive(true);
     }
